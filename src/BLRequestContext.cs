@@ -1,0 +1,6 @@
+namespace BLServicesBaseInterfaces
+{
+    public class BLRequestContext
+    {
+    }
+}

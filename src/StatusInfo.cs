@@ -1,0 +1,7 @@
+namespace BxServiceBroker.Admin.Data
+{
+    public class StatusInfo
+    {
+        public string Status { get; set; }
+    }
+}
